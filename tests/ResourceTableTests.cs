@@ -23,6 +23,14 @@ namespace SOLTATRO.FieldWorks.Resources.Tests
 		}
 
 		[Fact]
+		public void EveryFwTMStringsPropertyFindsItsText()
+		{
+			AssertEveryStringFound(typeof(FwTMStrings));
+			Assert.Equal("&Bold", FwTMStrings.kstidBoldItemName);
+			Assert.Equal("&{0} {1}", FwTMStrings.kstidWindowListItemFormatter);
+		}
+
+		[Fact]
 		public void FindFileImageIsA16By16Bitmap()
 		{
 			Bitmap image = FwStrings.FINDFILE16;
