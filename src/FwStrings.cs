@@ -15,7 +15,6 @@ namespace SOLTATRO.FieldWorks.Resources
 	[DebuggerNonUserCode, GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
 	internal class FwStrings
 	{
-		// Fields
 		private static ResourceManager resourceMan;
 		/// <summary>
 		/// Null unless a caller sets Culture. While null, every lookup uses the calling thread's
@@ -23,12 +22,10 @@ namespace SOLTATRO.FieldWorks.Resources
 		/// </summary>
 		private static CultureInfo resourceCulture;
 
-		// Methods
 		internal FwStrings()
 		{
 		}
 
-		// Properties
 		[EditorBrowsable(EditorBrowsableState.Advanced)]
 		internal static ResourceManager ResourceManager
 		{
