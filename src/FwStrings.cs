@@ -40,8 +40,7 @@ namespace SOLTATRO.FieldWorks.Resources
 					// the FwStrings file name, without the culture or ".resources" suffix. If it
 					// differs, the first lookup throws MissingManifestResourceException rather
 					// than returning null.
-					ResourceManager manager = new ResourceManager("SOLTATRO.FieldWorks.Resources.FwStrings", typeof(FwStrings).Assembly);
-					resourceMan = manager;
+					resourceMan = new ResourceManager("SOLTATRO.FieldWorks.Resources.FwStrings", typeof(FwStrings).Assembly);
 				}
 				return resourceMan;
 			}

@@ -26,8 +26,7 @@ namespace SOLTATRO.FieldWorks.Resources {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("SOLTATRO.FieldWorks.Resources.FwTMStrings", typeof(FwTMStrings).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("SOLTATRO.FieldWorks.Resources.FwTMStrings", typeof(FwTMStrings).Assembly);
                 }
                 return resourceMan;
             }
